@@ -1,0 +1,181 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
+using Mono.Collections.Generic;
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.InlineRT;
+using MonoMod.Utils;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.UnityStandardAssets.ImageEffects {
+  /// <summary>
+  /// Patch delegates and hook events for UnityStandardAssets.ImageEffects.Quads (Add, Remove).
+  /// </summary>
+  static public class Quads {
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::HasMeshes().
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool orig_HasMeshes();
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::HasMeshes() (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool hook_HasMeshes(orig_HasMeshes orig);
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::HasMeshes() (Add).
+    /// </summary>
+    public static event hook_HasMeshes HasMeshes {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("HasMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("HasMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+    }
+
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::Cleanup().
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Cleanup();
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::Cleanup() (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Cleanup(orig_Cleanup orig);
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::Cleanup() (Add).
+    /// </summary>
+    public static event hook_Cleanup Cleanup {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Cleanup>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("Cleanup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Cleanup>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("Cleanup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+    }
+
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::GetMeshes(System.Int32,System.Int32).
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::UnityEngine.Mesh[] orig_GetMeshes(int totalWidth, int totalHeight);
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::GetMeshes(System.Int32,System.Int32) (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::UnityEngine.Mesh[] hook_GetMeshes(orig_GetMeshes orig, int totalWidth, int totalHeight);
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::GetMeshes(System.Int32,System.Int32) (Add).
+    /// </summary>
+    public static event hook_GetMeshes GetMeshes {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+    }
+
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::GetMesh(System.Int32,System.Int32,System.Int32,System.Int32).
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::UnityEngine.Mesh orig_GetMesh(int triCount, int triOffset, int totalWidth, int totalHeight);
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::GetMesh(System.Int32,System.Int32,System.Int32,System.Int32) (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate global::UnityEngine.Mesh hook_GetMesh(orig_GetMesh orig, int triCount, int triOffset, int totalWidth, int totalHeight);
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::GetMesh(System.Int32,System.Int32,System.Int32,System.Int32) (Add).
+    /// </summary>
+    public static event hook_GetMesh GetMesh {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMesh>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMesh>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+    }
+
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::.cctor().
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_cctor();
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::.cctor() (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_cctor(orig_cctor orig);
+
+    /// <summary>
+    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.Quads::.ctor().
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(object self);
+    /// <summary>
+    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.Quads::.ctor() (mimics a public delegate).
+    /// </summary>
+    /// <param name="orig">Delegate to the original, unmodified method.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, object self);
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::.ctor() (Add).
+    /// </summary>
+    public static event hook_ctor ctor {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+    }
+  }
+}
+
+namespace IL.UnityStandardAssets.ImageEffects {
+  /// <summary>
+  /// IL modifier events for UnityStandardAssets.ImageEffects.Quads (Modify).
+  /// </summary>
+  static public class Quads {
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::HasMeshes() (Modify).
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator HasMeshes {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_HasMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("HasMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_HasMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("HasMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+    }
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::Cleanup() (Modify).
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator Cleanup {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_Cleanup>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("Cleanup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_Cleanup>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("Cleanup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+    }
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::GetMeshes(System.Int32,System.Int32) (Modify).
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetMeshes {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_GetMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_GetMeshes>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMeshes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+    }
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::GetMesh(System.Int32,System.Int32,System.Int32,System.Int32) (Modify).
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetMesh {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_GetMesh>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_GetMesh>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetMethod("GetMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+    }
+
+    /// <summary>
+    /// Patch modifier event for UnityStandardAssets.ImageEffects.Quads::.ctor() (Modify).
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.Quads.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Quads).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+    }
+  }
+}
