@@ -9,8 +9,6 @@ using Mono.Cecil.Cil;
 using Mono.Collections.Generic;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 
