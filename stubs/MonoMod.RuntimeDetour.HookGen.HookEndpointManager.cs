@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using HarmonyLib;
+using MonoMod.Cil;
 
 namespace MonoMod.RuntimeDetour.HookGen
 {
@@ -13,6 +14,7 @@ namespace MonoMod.RuntimeDetour.HookGen
     {
         private static readonly Harmony Harmony = new Harmony("MonoMod.RuntimeDetour.HookGen");
         private static readonly Dictionary<MethodBase, List<Delegate>> Hooks = new Dictionary<MethodBase, List<Delegate>>();
+        private static readonly Dictionary<MethodBase, List<Delegate>> Manipulators = new Dictionary<MethodBase, List<Delegate>>();
         private static readonly Dictionary<Type, Func<Delegate, Func<object[], object>, object[], object>> Invokers = new Dictionary<Type, Func<Delegate, Func<object[], object>, object[], object>>();
 
         [ThreadStatic]
@@ -55,12 +57,29 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         public static void Modify(MethodBase method, Delegate callback)
         {
-            throw new NotSupportedException();
+            lock (Hooks)
+            {
+                if (Manipulators.TryGetValue(method, out var manipulators))
+                    Harmony.Unpatch(method, Transpiler);
+                else
+                    Manipulators[method] = manipulators = new List<Delegate>();
+                manipulators.Add(callback);
+                Harmony.Patch(method, transpiler: new HarmonyMethod(Transpiler));
+            }
         }
 
         public static void Unmodify(MethodBase method, Delegate callback)
         {
-            throw new NotSupportedException();
+            lock (Hooks)
+            {
+                if (!Manipulators.TryGetValue(method, out var manipulators) || !RemoveLast(manipulators, callback))
+                    return;
+                Harmony.Unpatch(method, Transpiler);
+                if (manipulators.Count == 0)
+                    Manipulators.Remove(method);
+                else
+                    Harmony.Patch(method, transpiler: new HarmonyMethod(Transpiler));
+            }
         }
 
         private static bool RemoveLast(List<Delegate> list, Delegate item)
@@ -70,6 +89,20 @@ namespace MonoMod.RuntimeDetour.HookGen
                 return false;
             list.RemoveAt(index);
             return true;
+        }
+
+        private static MethodInfo Transpiler => AccessTools.Method(typeof(HookEndpointManager), nameof(RunManipulators));
+
+        // Hands the member's body to its manipulators, in the order in which they were added.
+        private static IEnumerable<CodeInstruction> RunManipulators(IEnumerable<CodeInstruction> instructions, MethodBase original)
+        {
+            var il = new ILContext(instructions.ToList());
+            lock (Hooks)
+            {
+                foreach (ILContext.Manipulator manipulator in Manipulators[original])
+                    manipulator(il);
+            }
+            return il.Instrs;
         }
 
         private static MethodInfo Prefix(MethodBase method)
