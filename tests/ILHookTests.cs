@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection.Emit;
 using HarmonyLib;
@@ -60,14 +59,10 @@ public class ILHookTests
 
     static void Run() => runs++;
 
-    public static IEnumerable<object[]> ILEvents() =>
-        typeof(ILHooks.Bloom).Assembly.GetTypes().Where(t => t.Namespace == typeof(ILHooks.Bloom).Namespace)
-            .SelectMany(t => t.GetEvents()).Select(e => new object[] { e.DeclaringType.Name, e.Name });
-
-    [Theory, MemberData(nameof(ILEvents))]
+    [Theory, MemberData(nameof(Members.Events), "IL.UnityStandardAssets.ImageEffects", MemberType = typeof(Members))]
     public void EachILEventRewritesItsMember(string className, string eventName)
     {
-        var ilEvent = typeof(ILHooks.Bloom).Assembly.GetType(typeof(ILHooks.Bloom).Namespace + "." + className).GetEvent(eventName);
+        var ilEvent = Members.Event(className, eventName);
         var member = Members.For(ilEvent.DeclaringType, eventName);
         var self = System.Activator.CreateInstance(member.DeclaringType);
         ILContext.Manipulator manipulator = il => il.Instrs.Insert(0, new CodeInstruction(OpCodes.Call, AccessTools.Method(typeof(ILHookTests), nameof(Run))));

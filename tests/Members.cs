@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Xunit;
@@ -10,6 +11,14 @@ using Xunit;
 static class Members
 {
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+
+    // The hook events of one namespace of src/ (On.UnityStandardAssets.ImageEffects or IL.UnityStandardAssets.ImageEffects), as test data.
+    public static IEnumerable<object[]> Events(string hookNamespace) =>
+        typeof(On.UnityStandardAssets.ImageEffects.Bloom).Assembly.GetTypes().Where(t => t.Namespace == hookNamespace)
+            .SelectMany(t => t.GetEvents()).Select(e => new object[] { e.DeclaringType.FullName, e.Name });
+
+    public static EventInfo Event(string className, string eventName) =>
+        typeof(On.UnityStandardAssets.ImageEffects.Bloom).Assembly.GetType(className, true).GetEvent(eventName);
 
     public static Type Target(Type hookClass) =>
         typeof(UnityStandardAssets.ImageEffects.Bloom).Assembly.GetType("UnityStandardAssets.ImageEffects." + hookClass.Name, true);

@@ -81,14 +81,10 @@ public class OnHookTests
         Assert.True(effect.CheckSupport(true));
     }
 
-    public static IEnumerable<object[]> OnEvents() =>
-        typeof(OnHooks.Bloom).Assembly.GetTypes().Where(t => t.Namespace == typeof(OnHooks.Bloom).Namespace)
-            .SelectMany(t => t.GetEvents()).Select(e => new object[] { e.DeclaringType.Name, e.Name });
-
-    [Theory, MemberData(nameof(OnEvents))]
+    [Theory, MemberData(nameof(Members.Events), "On.UnityStandardAssets.ImageEffects", MemberType = typeof(Members))]
     public void EachOnEventHooksItsMember(string className, string eventName)
     {
-        var hookEvent = typeof(OnHooks.Bloom).Assembly.GetType(typeof(OnHooks.Bloom).Namespace + "." + className).GetEvent(eventName);
+        var hookEvent = Members.Event(className, eventName);
         var member = Members.For(hookEvent.DeclaringType, eventName);
         var self = Activator.CreateInstance(member.DeclaringType);
         int runs = 0;
