@@ -144,7 +144,15 @@ namespace MonoMod.RuntimeDetour.HookGen
                 callingOriginal = method;
                 object target = method.IsStatic ? null : args[0];
                 object[] parameters = method.IsStatic ? args : args.Skip(1).ToArray();
-                return method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, parameters, null);
+                try
+                {
+                    return method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, parameters, null);
+                }
+                finally
+                {
+                    // Cleared here too, for when the member's hooks came off before orig ran and no prefix took the flag.
+                    callingOriginal = null;
+                }
             }
             Delegate hook = hooks[count - 1];
             return Invoker(hook.GetType())(hook, next => Call(hooks, count - 1, method, next), args);

@@ -68,6 +68,16 @@ public class OnHookTests
         order = "";
         Assert.True(new Effects.Tonemapping().CheckResources());
         Assert.Equal("", order);
+
+        // A hook that takes itself off before it calls orig: the next hook added still runs on the first call.
+        OnHooks.Tonemapping.hook_CheckResources once = null;
+        once = (orig, self) => { OnHooks.Tonemapping.CheckResources -= once; return orig(self); };
+        OnHooks.Tonemapping.CheckResources += once;
+        new Effects.Tonemapping().CheckResources();
+        OnHooks.Tonemapping.CheckResources += a;
+        new Effects.Tonemapping().CheckResources();
+        OnHooks.Tonemapping.CheckResources -= a;
+        Assert.Equal("a", order);
     }
 
     [Fact]
