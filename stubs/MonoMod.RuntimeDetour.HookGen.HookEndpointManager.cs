@@ -64,7 +64,16 @@ namespace MonoMod.RuntimeDetour.HookGen
                 else
                     Manipulators[method] = manipulators = new List<Delegate>();
                 manipulators.Add(callback);
-                Harmony.Patch(method, transpiler: new HarmonyMethod(Transpiler));
+                try
+                {
+                    Harmony.Patch(method, transpiler: new HarmonyMethod(Transpiler));
+                }
+                catch
+                {
+                    // A manipulator that fails is not kept: the member goes back to the manipulators before it.
+                    Unmodify(method, callback);
+                    throw;
+                }
             }
         }
 

@@ -20,6 +20,11 @@ public class ILHookTests
         var manipulator = EditConstant(value => 5f);
         ILHooks.Tonemapping.UpdateCurve += manipulator;
         Assert.Equal(5f, tonemapping.UpdateCurve());
+
+        // A manipulator that throws is not added: the member keeps the edits before it, and they still come off.
+        ILContext.Manipulator throwing = il => throw new System.InvalidOperationException();
+        Assert.ThrowsAny<System.Exception>(() => ILHooks.Tonemapping.UpdateCurve += throwing);
+        Assert.Equal(5f, tonemapping.UpdateCurve());
         ILHooks.Tonemapping.UpdateCurve -= manipulator;
         Assert.Equal(1f, tonemapping.UpdateCurve());
     }
