@@ -10,10 +10,10 @@ namespace IL.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CurrentAAMaterial {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CurrentAAMaterial>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CurrentAAMaterial>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CurrentAAMaterial>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CurrentAAMaterial>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -22,10 +22,10 @@ namespace IL.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CheckResources {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -34,10 +34,10 @@ namespace IL.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnRenderImage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace IL.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityStandardAssets.ImageEffects.Antialiasing.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         #endregion

@@ -8,11 +8,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_CalculateViewProjection>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("CalculateViewProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_CalculateViewProjection>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("CalculateViewProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -20,11 +20,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_Start>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_Start>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -32,11 +32,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnEnable>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnEnable>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -44,11 +44,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnDisable>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnDisable>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -56,11 +56,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_CheckResources>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("CheckResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_CheckResources>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("CheckResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -68,11 +68,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnRenderImage>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_OnRenderImage>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -80,11 +80,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_Remember>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("Remember", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_Remember>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("Remember", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -92,11 +92,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_GetTmpCam>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("GetTmpCam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_GetTmpCam>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("GetTmpCam", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -104,11 +104,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_StartFrame>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("StartFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_StartFrame>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("StartFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -116,11 +116,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_divRoundUp>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("divRoundUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_divRoundUp>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetMethod("divRoundUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -128,11 +128,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_ctor>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.CameraMotionBlur.hook_ctor>(
                 typeof(global::UnityStandardAssets.ImageEffects.CameraMotionBlur).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
     }

@@ -16,11 +16,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -32,7 +32,7 @@ namespace IL.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -40,7 +40,7 @@ namespace IL.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.TiltShift).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -12,11 +12,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -24,11 +24,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace IL.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -72,7 +72,7 @@ namespace IL.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -80,11 +80,11 @@ namespace IL.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

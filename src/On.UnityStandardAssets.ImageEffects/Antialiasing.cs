@@ -80,10 +80,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_CurrentAAMaterial CurrentAAMaterial {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentAAMaterial>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentAAMaterial>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentAAMaterial>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentAAMaterial>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CurrentAAMaterial", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -92,10 +92,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_CheckResources CheckResources {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -104,10 +104,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_OnRenderImage OnRenderImage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -116,10 +116,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Antialiasing).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         #endregion

@@ -157,10 +157,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_CheckResources CheckResources {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckResources>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("CheckResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -169,10 +169,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_OnRenderImage OnRenderImage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRenderImage>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("OnRenderImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -181,10 +181,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_AddTo AddTo {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddTo>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("AddTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddTo>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("AddTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddTo>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("AddTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddTo>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("AddTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -193,10 +193,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_BlendFlares BlendFlares {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BlendFlares>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BlendFlares", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BlendFlares>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BlendFlares", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BlendFlares>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BlendFlares", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BlendFlares>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BlendFlares", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -205,10 +205,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_BrightFilter_float_RenderTexture_RenderTexture BrightFilter_float_RenderTexture_RenderTexture {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BrightFilter_float_RenderTexture_RenderTexture>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BrightFilter_float_RenderTexture_RenderTexture>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BrightFilter_float_RenderTexture_RenderTexture>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BrightFilter_float_RenderTexture_RenderTexture>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -217,10 +217,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_BrightFilter_Color_RenderTexture_RenderTexture BrightFilter_Color_RenderTexture_RenderTexture {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BrightFilter_Color_RenderTexture_RenderTexture>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BrightFilter_Color_RenderTexture_RenderTexture>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BrightFilter_Color_RenderTexture_RenderTexture>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BrightFilter_Color_RenderTexture_RenderTexture>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("BrightFilter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -229,10 +229,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_Vignette Vignette {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Vignette>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("Vignette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Vignette>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("Vignette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vignette>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("Vignette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vignette>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetMethod("Vignette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(UnityEngine.RenderTexture), typeof(UnityEngine.RenderTexture) }, null), value);
             }
         }
 
@@ -241,10 +241,10 @@ namespace On.UnityStandardAssets.ImageEffects {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), (System.Delegate) value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.Bloom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         #endregion

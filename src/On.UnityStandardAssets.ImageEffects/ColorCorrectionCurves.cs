@@ -8,11 +8,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_Start>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_Start>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -20,11 +20,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_Awake>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_Awake>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -32,11 +32,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_CheckResources>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("CheckResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_CheckResources>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("CheckResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -44,11 +44,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_UpdateParameters>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("UpdateParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_UpdateParameters>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("UpdateParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -56,11 +56,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_UpdateTextures>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("UpdateTextures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_UpdateTextures>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("UpdateTextures", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -68,11 +68,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_OnRenderImage>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_OnRenderImage>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 
@@ -80,11 +80,11 @@ namespace On.UnityStandardAssets.ImageEffects
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_ctor>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityStandardAssets.ImageEffects.ColorCorrectionCurves.hook_ctor>(
                 typeof(global::UnityStandardAssets.ImageEffects.ColorCorrectionCurves).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                (global::System.Delegate)value
+                value
             );
         }
 

@@ -48,11 +48,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CheckResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("UpdateCurve", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -84,11 +84,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetMethod("CreateInternalRenderTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace On.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -108,7 +108,7 @@ namespace On.UnityStandardAssets.ImageEffects
 				{
 					typeof(RenderTexture),
 					typeof(RenderTexture)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -116,11 +116,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Tonemapping).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

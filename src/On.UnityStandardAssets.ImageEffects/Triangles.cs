@@ -52,11 +52,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("HasMeshes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("HasMeshes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("HasMeshes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("HasMeshes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("Cleanup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("Cleanup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("Cleanup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetMethod("Cleanup", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace On.UnityStandardAssets.ImageEffects
 				{
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -88,7 +88,7 @@ namespace On.UnityStandardAssets.ImageEffects
 				{
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace On.UnityStandardAssets.ImageEffects
 					typeof(int),
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
@@ -112,7 +112,7 @@ namespace On.UnityStandardAssets.ImageEffects
 					typeof(int),
 					typeof(int),
 					typeof(int)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -120,11 +120,11 @@ namespace On.UnityStandardAssets.ImageEffects
 		{
 			add
 			{
-				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove(typeof(global::UnityStandardAssets.ImageEffects.Triangles).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
