@@ -15,11 +15,11 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.UnityStandardAssets.ImageEffects {
   /// <summary>
-  /// IL modifier events for UnityStandardAssets.ImageEffects.PostEffectsHelper (Modify).
+  /// IL modifier events for UnityStandardAssets.ImageEffects.PostEffectsHelper.
   /// </summary>
   static public class PostEffectsHelper {
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.PostEffectsHelper::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture) (Modify).
+    /// Add an IL manipulator for UnityStandardAssets.ImageEffects.PostEffectsHelper::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture).
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnRenderImage {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.PostEffectsHelper.hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.PostEffectsHelper).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null), value);
@@ -27,7 +27,7 @@ namespace IL.UnityStandardAssets.ImageEffects {
     }
     
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawLowLevelPlaneAlignedWithCamera(System.Single,UnityEngine.RenderTexture,UnityEngine.RenderTexture,UnityEngine.Material,UnityEngine.Camera) (Modify).
+    /// Add an IL manipulator for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawLowLevelPlaneAlignedWithCamera(System.Single,UnityEngine.RenderTexture,UnityEngine.RenderTexture,UnityEngine.Material,UnityEngine.Camera).
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DrawLowLevelPlaneAlignedWithCamera {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.PostEffectsHelper.hook_DrawLowLevelPlaneAlignedWithCamera>(typeof(global::UnityStandardAssets.ImageEffects.PostEffectsHelper).GetMethod("DrawLowLevelPlaneAlignedWithCamera", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material), typeof(global::UnityEngine.Camera) }, null), value);
@@ -35,7 +35,7 @@ namespace IL.UnityStandardAssets.ImageEffects {
     }
     
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawBorder(UnityEngine.RenderTexture,UnityEngine.Material) (Modify).
+    /// Add an IL manipulator for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawBorder(UnityEngine.RenderTexture,UnityEngine.Material).
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DrawBorder {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.PostEffectsHelper.hook_DrawBorder>(typeof(global::UnityStandardAssets.ImageEffects.PostEffectsHelper).GetMethod("DrawBorder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
@@ -43,7 +43,7 @@ namespace IL.UnityStandardAssets.ImageEffects {
     }
     
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawLowLevelQuad(System.Single,System.Single,System.Single,System.Single,UnityEngine.RenderTexture,UnityEngine.RenderTexture,UnityEngine.Material) (Modify).
+    /// Add an IL manipulator for UnityStandardAssets.ImageEffects.PostEffectsHelper::DrawLowLevelQuad(System.Single,System.Single,System.Single,System.Single,UnityEngine.RenderTexture,UnityEngine.RenderTexture,UnityEngine.Material).
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator DrawLowLevelQuad {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.PostEffectsHelper.hook_DrawLowLevelQuad>(typeof(global::UnityStandardAssets.ImageEffects.PostEffectsHelper).GetMethod("DrawLowLevelQuad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.Material) }, null), value);
@@ -51,7 +51,7 @@ namespace IL.UnityStandardAssets.ImageEffects {
     }
     
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.PostEffectsHelper::.ctor() (Modify).
+    /// Add an IL manipulator for UnityStandardAssets.ImageEffects.PostEffectsHelper::.ctor().
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.PostEffectsHelper.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.PostEffectsHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);

@@ -14,17 +14,17 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.UnityStandardAssets.ImageEffects {
   /// <summary>
-  /// Patch delegates and hook events for UnityStandardAssets.ImageEffects.ScreenOverlay (Add, Remove).
+  /// Hook delegates and events for UnityStandardAssets.ImageEffects.ScreenOverlay.
   /// </summary>
   static public class ScreenOverlay {
     /// <summary>
-    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources().
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources().
     /// </summary>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CheckResources(global::UnityStandardAssets.ImageEffects.ScreenOverlay self);
     /// <summary>
-    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources() (mimics a public delegate).
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources().
     /// </summary>
     /// <param name="orig">Delegate to the original, unmodified method.</param>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
@@ -32,7 +32,7 @@ namespace On.UnityStandardAssets.ImageEffects {
     public delegate bool hook_CheckResources(orig_CheckResources orig, global::UnityStandardAssets.ImageEffects.ScreenOverlay self);
 
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources() (Add).
+    /// Add a hook for UnityStandardAssets.ImageEffects.ScreenOverlay::CheckResources().
     /// </summary>
     public static event hook_CheckResources CheckResources {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.ScreenOverlay).GetMethod("CheckResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -40,13 +40,13 @@ namespace On.UnityStandardAssets.ImageEffects {
     }
 
     /// <summary>
-    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture).
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture).
     /// </summary>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_OnRenderImage(global::UnityStandardAssets.ImageEffects.ScreenOverlay self, UnityEngine.RenderTexture source, UnityEngine.RenderTexture destination);
     /// <summary>
-    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture) (mimics a public delegate).
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture).
     /// </summary>
     /// <param name="orig">Delegate to the original, unmodified method.</param>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
@@ -54,7 +54,7 @@ namespace On.UnityStandardAssets.ImageEffects {
     public delegate void hook_OnRenderImage(orig_OnRenderImage orig, global::UnityStandardAssets.ImageEffects.ScreenOverlay self, UnityEngine.RenderTexture source, UnityEngine.RenderTexture destination);
 
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture) (Add).
+    /// Add a hook for UnityStandardAssets.ImageEffects.ScreenOverlay::OnRenderImage(UnityEngine.RenderTexture,UnityEngine.RenderTexture).
     /// </summary>
     public static event hook_OnRenderImage OnRenderImage {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.ScreenOverlay).GetMethod("OnRenderImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.RenderTexture), typeof(global::UnityEngine.RenderTexture) }, null), value);
@@ -62,13 +62,13 @@ namespace On.UnityStandardAssets.ImageEffects {
     }
 
     /// <summary>
-    /// Patch delegate type to mimic UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor().
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor().
     /// </summary>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::UnityStandardAssets.ImageEffects.ScreenOverlay self);
     /// <summary>
-    /// Patch delegate type to replace UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor() (mimics a public delegate).
+    /// Delegate type for hooking UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor().
     /// </summary>
     /// <param name="orig">Delegate to the original, unmodified method.</param>
     /// <param name="self">The <see cref="global::UnityStandardAssets.ImageEffects.ScreenOverlay" /> instance.</param>
@@ -76,7 +76,7 @@ namespace On.UnityStandardAssets.ImageEffects {
     public delegate void hook_ctor(orig_ctor orig, global::UnityStandardAssets.ImageEffects.ScreenOverlay self);
 
     /// <summary>
-    /// Patch modifier event for UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor() (Add).
+    /// Add a hook for UnityStandardAssets.ImageEffects.ScreenOverlay::.ctor().
     /// </summary>
     public static event hook_ctor ctor {
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.ScreenOverlay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
